@@ -180,6 +180,7 @@ public class Form1 : Form
         // KryptonRibbonGroupButton11
         // 
         this.KryptonRibbonGroupButton11.TextLine1 = "Exit";
+        this.KryptonRibbonGroupButton11.Click += new System.EventHandler(this.KryptonButton1_Click);
         // 
         // Form1
         // 
