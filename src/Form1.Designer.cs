@@ -18,7 +18,7 @@ public class Form1 : Form
     {
         InitializeComponent();
     }
-    private void KryptonButton1_Click(object sender, EventArgs e)
+    private void KryptonRibbonGroupButton11_Click(object sender, EventArgs e)
     {
         Close();
     }
@@ -180,7 +180,7 @@ public class Form1 : Form
         // KryptonRibbonGroupButton11
         // 
         this.KryptonRibbonGroupButton11.TextLine1 = "Exit";
-        this.KryptonRibbonGroupButton11.Click += new System.EventHandler(this.KryptonButton1_Click);
+        this.KryptonRibbonGroupButton11.Click += new System.EventHandler(this.KryptonRibbonGroupButton11_Click);
         // 
         // Form1
         // 
