@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace KryptonTest;
@@ -206,12 +205,11 @@ public class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = KryptonRibbon1_SelectedTabChanged;
             if (_KryptonRibbon1 != null)
-                _KryptonRibbon1.SelectedTabChanged -= handler;
+                _KryptonRibbon1.SelectedTabChanged -= KryptonRibbon1_SelectedTabChanged;
             _KryptonRibbon1 = value;
             if (_KryptonRibbon1 != null)
-                _KryptonRibbon1.SelectedTabChanged += handler;
+                _KryptonRibbon1.SelectedTabChanged += KryptonRibbon1_SelectedTabChanged;
         }
     }
 
